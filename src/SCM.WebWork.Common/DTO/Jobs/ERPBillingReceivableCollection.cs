@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+
+namespace SCM.WebWork.DTO.Jobs
+{
+    [XmlRootAttribute("ufinterface")]
+    public class ERPBillingReceivableCollection : ERPBillingCollection<ERPBillingReceivableDTO>
+    {
+    }
+}

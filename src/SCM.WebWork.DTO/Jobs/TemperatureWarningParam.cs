@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using SCM.Mobile.DTO.Model;
+using SCM.TMS7.DTO.Shipment;
+
+namespace SCM.WebWork.DTO.Jobs
+{
+    public class TemperatureWarningParam
+    {
+        public string ttid { get; set; }
+        public List<string> temperatureEquipment { get; set; }
+        public List<string> shipmentGIDs { get; set; }
+        public mobile_gps gpsinfo { get; set; }
+        public decimal? humidity { get; set; }
+        public bool isCheckAllTemperature { get; set; }
+
+        public List<ShipmentEquipmentQueryDTO> shipmentEQs { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace SCM.Contract.WebWork.Monitor {
+    public class ResourceUsageDTO {
+        public SystemDbConnectionsDTO DbConnections { get; set; }
+        public List<ResourceWorkerDTO> Workers { get; set; } = new List<ResourceWorkerDTO>();
+        public List<DiskStatusDTO> Disk { get; set; } = new List<DiskStatusDTO>();
+    }   
+}
