@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using SCM.Mobile.DTO.Model;
+using SCM.WebWork.DTO.Other;
 using SCM.TMS7.DTO.Shipment;
 
 namespace SCM.WebWork.DTO.Jobs
@@ -9,7 +9,7 @@ namespace SCM.WebWork.DTO.Jobs
         public string ttid { get; set; }
         public List<string> temperatureEquipment { get; set; }
         public List<string> shipmentGIDs { get; set; }
-        public mobile_gps gpsinfo { get; set; }
+        public ModelMobileGPS gpsinfo { get; set; }
         public decimal? humidity { get; set; }
         public bool isCheckAllTemperature { get; set; }
 
