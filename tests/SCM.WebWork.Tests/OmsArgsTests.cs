@@ -27,5 +27,22 @@ namespace SCM.WebWork.Tests
             var written = JObject.Parse(JsonConvert.SerializeObject(result.v));
             Assert.Equal("2026-12-01 08:30:00", (string)written["PayableDate"]);
         }
+
+        [Fact]
+        public void RequestIsWrittenInChineseUnlessALanguageIsSet()
+        {
+            var request = new OMSArgs.OmsMicroServiceArgs<OMSArgs.GetEntityArgs> { v = new OMSArgs.GetEntityArgs { Id = "PO1" } };
+            Assert.Equal("zh_cn", (string)JObject.Parse(JsonConvert.SerializeObject(request))["lg"]);
+
+            request.lg = "en_us";
+            Assert.Equal("en_us", (string)JObject.Parse(JsonConvert.SerializeObject(request))["lg"]);
+        }
+
+        [Fact]
+        public void ReleaseQtyIsWhatTheOriginOrderLeavesOnlyWhenThereIsOne()
+        {
+            Assert.Equal(4m, new OMSArgs.PurchaseOrderDetailQueryDTO { OriginOrderQty = 10, OrderQty = 6 }.ReleaseQty);
+            Assert.Equal(0m, new OMSArgs.PurchaseOrderDetailQueryDTO { OriginOrderQty = 0, OrderQty = 6 }.ReleaseQty);
+        }
     }
 }
