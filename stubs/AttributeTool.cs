@@ -15,7 +15,6 @@ namespace Quantum.FrameWorkCore.WebUI.AttributeTool
     /// <summary>
     /// 查询列表的列
     /// </summary>
-    [AttributeUsage(AttributeTargets.Property)]
     public class DTOQueryAttribute : Attribute
     {
         public int Width { get; set; }
@@ -26,7 +25,6 @@ namespace Quantum.FrameWorkCore.WebUI.AttributeTool
     /// <summary>
     /// 值转换，如 "Y:CURL版,N:传统版"
     /// </summary>
-    [AttributeUsage(AttributeTargets.Property)]
     public class ConvertValueAttribute : Attribute
     {
         public ConvertValueAttribute(string convertValue)
@@ -40,7 +38,6 @@ namespace Quantum.FrameWorkCore.WebUI.AttributeTool
     /// <summary>
     /// 编辑表单的控件
     /// </summary>
-    [AttributeUsage(AttributeTargets.Property)]
     public class DTOEditAttribute : Attribute
     {
         public enum ControlType

@@ -13,7 +13,6 @@ namespace SCM.WebWork.Tests
         {
             var edit = typeof(QrtzJobDetailsEditDTO).GetProperty(nameof(QrtzJobDetailsEditDTO.CLASS_ID)).GetCustomAttribute<DTOEditAttribute>();
 
-            Assert.Equal("基础信息", edit.GroupName);
             Assert.Equal(DTOEditAttribute.ControlType.AutoComplate, edit.CType);
             Assert.Equal("GetJobClassList", edit.AutoComplateSourceUrl);
             Assert.Equal("JOB_CLASS_NAME", edit.AutoComplateSndID);

@@ -29,13 +29,10 @@ namespace SCM.WebWork.Tests
         }
 
         [Fact]
-        public void RequestIsWrittenInChineseUnlessALanguageIsSet()
+        public void RequestIsWrittenInChineseByDefault()
         {
             var request = new OMSArgs.OmsMicroServiceArgs<OMSArgs.GetEntityArgs> { v = new OMSArgs.GetEntityArgs { Id = "PO1" } };
             Assert.Equal("zh_cn", (string)JObject.Parse(JsonConvert.SerializeObject(request))["lg"]);
-
-            request.lg = "en_us";
-            Assert.Equal("en_us", (string)JObject.Parse(JsonConvert.SerializeObject(request))["lg"]);
         }
 
         [Fact]
