@@ -1,3 +1,4 @@
+using System.Xml;
 using System.Xml.Serialization;
 using SCM.WebWork.DTO.Jobs;
 using Xunit;
@@ -90,16 +91,28 @@ namespace SCM.WebWork.Tests
         public void ReplyGivesEachBillsResult()
         {
             var result = ReadReply(@"<?xml version=""1.0"" encoding=""UTF-8""?>
-<ufinterface billtype=""F1"" filename=""ap.xml"" successful=""N"">
+<ufinterface billtype=""F1"" filename=""ap.xml"" isexchange=""Y"" proc=""add"" receiver=""1001"" replace=""Y"" roottag=""bill"" sender=""webwork"" successful=""N"">
   <sendresult><billpk>AP1</billpk><resultcode>1</resultcode><resultdescription>成功</resultdescription></sendresult>
   <sendresult><billpk>AP2</billpk><resultcode>-32000</resultcode><resultdescription>供应商不存在</resultdescription></sendresult>
 </ufinterface>");
 
             Assert.Equal("F1", result.BillType);
             Assert.Equal("ap.xml", result.FileName);
+            Assert.Equal(new[] { "Y", "add", "1001", "Y", "bill", "webwork", "N" },
+                new[] { result.IsExchange, result.Proc, result.Receiver, result.Replace, result.RootTag, result.Sender, result.Successful });
             Assert.Equal(new[] { "AP1", "AP2" }, result.Select(r => r.BillPK));
             Assert.Equal(new[] { "1", "-32000" }, result.Select(r => r.ResultCode));
             Assert.Equal(new[] { "成功", "供应商不存在" }, result.Select(r => r.ResultDescription));
+        }
+
+        [Fact]
+        public void IndentedReplyReadThroughAnXmlReaderGivesOnlyItsResults()
+        {
+            var reply = XmlReader.Create(new StringReader("<ufinterface billtype=\"F1\">\n  <sendresult><billpk>AP1</billpk></sendresult>\n</ufinterface>"));
+
+            var result = (ERPBillingResult)new XmlSerializer(typeof(ERPBillingResult)).Deserialize(reply);
+
+            Assert.Equal(new[] { "AP1" }, result.Select(r => r.BillPK));
         }
 
         [Fact]

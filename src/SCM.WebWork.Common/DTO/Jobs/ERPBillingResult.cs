@@ -50,6 +50,13 @@ namespace SCM.WebWork.DTO.Jobs
             reader.MoveToContent();
             this.BillType = reader.GetAttribute("billtype");
             this.FileName = reader.GetAttribute("filename");
+            this.IsExchange = reader.GetAttribute("isexchange");
+            this.Proc = reader.GetAttribute("proc");
+            this.Receiver = reader.GetAttribute("receiver");
+            this.Replace = reader.GetAttribute("replace");
+            this.RootTag = reader.GetAttribute("roottag");
+            this.Sender = reader.GetAttribute("sender");
+            this.Successful = reader.GetAttribute("successful");
 
             if (reader.IsEmptyElement || !reader.Read())
             {
@@ -57,7 +64,7 @@ namespace SCM.WebWork.DTO.Jobs
             }
 
             XmlSerializer xmlSer = new XmlSerializer(typeof(ERPResultItem));
-            while (reader.NodeType != XmlNodeType.EndElement)
+            while (reader.MoveToContent() != XmlNodeType.EndElement)
             {
                 ERPResultItem item = (ERPResultItem)xmlSer.Deserialize(reader);
                 this.Add(item);

@@ -40,6 +40,7 @@ namespace SCM.WebWork.DTO.Jobs
         public void WriteXml(XmlWriter writer)
         {
             WriteCustomAttributes(writer);
+            WriteCustomElements(writer);
             WriteCollectionElements(writer);
         }
 

@@ -21,6 +21,7 @@ namespace SCM.WebWork.DTO.Jobs.TELDEFEN.Billing
         public void WriteXml(XmlWriter writer)
         {
             this.WriteCustomAttributes(writer);
+            this.WriteCustomElements(writer);
             this.WriteCollectionElements(writer);
         }
 
