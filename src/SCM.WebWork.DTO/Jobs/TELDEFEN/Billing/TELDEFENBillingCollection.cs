@@ -28,8 +28,7 @@ namespace SCM.WebWork.DTO.Jobs.TELDEFEN.Billing
         //写自定义的属性
         protected virtual void WriteCustomAttributes(XmlWriter writer)
         {
-            var property = this.Property;
-            foreach (var propertyInfo in property.GetType().GetProperties())
+            foreach (var propertyInfo in this.Property.GetType().GetProperties())
             {
                 writer.WriteAttributeString(propertyInfo.Name.ToLower(), propertyInfo.GetValue(this.Property).ToString());
             }
